@@ -1161,7 +1161,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 		
 			/// <summary>
 			/// The timestamp and index are read as int32. A value that was written with more than
-			/// 32 significant bits is truncated by ReadInt32.
+			/// 32 significant bits makes ReadInt32 throw an OverflowException.
 			/// </summary>
 			static global::GameProto.PVPReadyResponse Read(global::GameProto.PVPReadyResponse obj, ProtoReader source) {
 				global::GameProto.PVPReadyResponse.Status bound_0 = default(global::GameProto.PVPReadyResponse.Status);
