@@ -61,8 +61,8 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			static global::GameProto.BattleCard Read(global::GameProto.BattleCard obj, ProtoReader source) {
 				// Holds the decoded status outside the loop, and it is only assigned from a mapped
 				// wire value. obj.status is set only inside case 3, so a message without field 3
-				// never touches status.
-				global::GameProto.BattleCard.Status bound_0 = default(global::GameProto.BattleCard.Status);
+				// never touches obj.status.
+				global::GameProto.BattleCard.Status status = default(global::GameProto.BattleCard.Status);
 				while (source.ReadFieldHeader() > 0) {
 					switch (source.FieldNumber) {
 						case 1: {
@@ -85,33 +85,33 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							// translates it, so the C# underlying values never reach the wire.
 							var tmp_3_val = source.ReadInt32();
 							switch (tmp_3_val) {
-								case 1: bound_0 = global::GameProto.BattleCard.Status.Idle; break;
-								case 2: bound_0 = global::GameProto.BattleCard.Status.Moving; break;
-								case 3: bound_0 = global::GameProto.BattleCard.Status.LockEnemy; break;
-								case 4: bound_0 = global::GameProto.BattleCard.Status.Attacking; break;
-								case 5: bound_0 = global::GameProto.BattleCard.Status.Skilling; break;
-								case 6: bound_0 = global::GameProto.BattleCard.Status.Buffing; break;
-								case 7: bound_0 = global::GameProto.BattleCard.Status.Stun; break;
-								case 8: bound_0 = global::GameProto.BattleCard.Status.LockRes; break;
-								case 9: bound_0 = global::GameProto.BattleCard.Status.LockEnemyRes; break;
-								case 10: bound_0 = global::GameProto.BattleCard.Status.Dead; break;
-								case 11: bound_0 = global::GameProto.BattleCard.Status.Forbided; break;
-								case 12: bound_0 = global::GameProto.BattleCard.Status.Hiding; break;
-								case 13: bound_0 = global::GameProto.BattleCard.Status.Stealth; break;
-								case 14: bound_0 = global::GameProto.BattleCard.Status.Ghost; break;
-								case 15: bound_0 = global::GameProto.BattleCard.Status.Invincible; break;
-								case 16: bound_0 = global::GameProto.BattleCard.Status.Revival; break;
-								case 17: bound_0 = global::GameProto.BattleCard.Status.Retreat; break;
+								case 1: status = global::GameProto.BattleCard.Status.Idle; break;
+								case 2: status = global::GameProto.BattleCard.Status.Moving; break;
+								case 3: status = global::GameProto.BattleCard.Status.LockEnemy; break;
+								case 4: status = global::GameProto.BattleCard.Status.Attacking; break;
+								case 5: status = global::GameProto.BattleCard.Status.Skilling; break;
+								case 6: status = global::GameProto.BattleCard.Status.Buffing; break;
+								case 7: status = global::GameProto.BattleCard.Status.Stun; break;
+								case 8: status = global::GameProto.BattleCard.Status.LockRes; break;
+								case 9: status = global::GameProto.BattleCard.Status.LockEnemyRes; break;
+								case 10: status = global::GameProto.BattleCard.Status.Dead; break;
+								case 11: status = global::GameProto.BattleCard.Status.Forbided; break;
+								case 12: status = global::GameProto.BattleCard.Status.Hiding; break;
+								case 13: status = global::GameProto.BattleCard.Status.Stealth; break;
+								case 14: status = global::GameProto.BattleCard.Status.Ghost; break;
+								case 15: status = global::GameProto.BattleCard.Status.Invincible; break;
+								case 16: status = global::GameProto.BattleCard.Status.Revival; break;
+								case 17: status = global::GameProto.BattleCard.Status.Retreat; break;
 								// The wire value 18 has no case and falls through to the throw,
 								// the same as any number outside 1 to 20.
-								case 19: bound_0 = global::GameProto.BattleCard.Status.Chaos; break;
-								case 20: bound_0 = global::GameProto.BattleCard.Status.Die; break;
+								case 19: status = global::GameProto.BattleCard.Status.Chaos; break;
+								case 20: status = global::GameProto.BattleCard.Status.Die; break;
 								// An unmapped number throws at this point, so obj.status is left
 								// as it was and the rest of the message is not read.
 								default: source.ThrowEnumException(typeof(global::GameProto.BattleCard.Status), tmp_3_val); break;
 							}
-							// Reached only after a mapped case has set bound_0.
-							obj.status = bound_0;
+							// Reached only after a mapped case has set status.
+							obj.status = status;
 							break; }
 						case 4:
 							if (obj == null) { var tmp = new global::GameProto.BattleCard(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -912,21 +912,21 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			static global::GameProto.LoginResponse Read(global::GameProto.LoginResponse obj, ProtoReader source) {
 				// A payload with no field 1 never assigns obj.status, so the status stays as the
 				// new instance was constructed.
-				global::GameProto.LoginResponse.Status bound_0 = default(global::GameProto.LoginResponse.Status);
+				global::GameProto.LoginResponse.Status status = default(global::GameProto.LoginResponse.Status);
 				while (source.ReadFieldHeader() > 0) {
 					switch (source.FieldNumber) {
 						case 1: {
 							if (obj == null) { var tmp = new global::GameProto.LoginResponse(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
 							var tmp_1_val = source.ReadInt32();
 							switch (tmp_1_val) {
-								case 1: bound_0 = global::GameProto.LoginResponse.Status.Success; break;
-								case 2: bound_0 = global::GameProto.LoginResponse.Status.Fail; break;
-								case 3: bound_0 = global::GameProto.LoginResponse.Status.Error; break;
+								case 1: status = global::GameProto.LoginResponse.Status.Success; break;
+								case 2: status = global::GameProto.LoginResponse.Status.Fail; break;
+								case 3: status = global::GameProto.LoginResponse.Status.Error; break;
 								// An unknown status number throws, and the response is not
 								// returned.
 								default: source.ThrowEnumException(typeof(global::GameProto.LoginResponse.Status), tmp_1_val); break;
 							}
-							obj.status = bound_0;
+							obj.status = status;
 							break; }
 						default: {
 							if (obj == null) { var tmp = new global::GameProto.LoginResponse(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -1164,18 +1164,18 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// 32 significant bits makes ReadInt32 throw an OverflowException.
 			/// </summary>
 			static global::GameProto.PVPReadyResponse Read(global::GameProto.PVPReadyResponse obj, ProtoReader source) {
-				global::GameProto.PVPReadyResponse.Status bound_0 = default(global::GameProto.PVPReadyResponse.Status);
+				global::GameProto.PVPReadyResponse.Status status = default(global::GameProto.PVPReadyResponse.Status);
 				while (source.ReadFieldHeader() > 0) {
 					switch (source.FieldNumber) {
 						case 1: {
 							if (obj == null) { var tmp = new global::GameProto.PVPReadyResponse(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
 							var tmp_1_val = source.ReadInt32();
 							switch (tmp_1_val) {
-								case 1: bound_0 = global::GameProto.PVPReadyResponse.Status.Success; break;
-								case 2: bound_0 = global::GameProto.PVPReadyResponse.Status.Fail; break;
+								case 1: status = global::GameProto.PVPReadyResponse.Status.Success; break;
+								case 2: status = global::GameProto.PVPReadyResponse.Status.Fail; break;
 								default: source.ThrowEnumException(typeof(global::GameProto.PVPReadyResponse.Status), tmp_1_val); break;
 							}
-							obj.status = bound_0;
+							obj.status = status;
 							break; }
 						case 2: {
 							if (obj == null) { var tmp = new global::GameProto.PVPReadyResponse(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -1257,18 +1257,18 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// in the stream.
 			/// </summary>
 			static global::GameProto.PVPResponse Read(global::GameProto.PVPResponse obj, ProtoReader source) {
-				global::GameProto.PVPResponse.Status bound_0 = default(global::GameProto.PVPResponse.Status);
+				global::GameProto.PVPResponse.Status status = default(global::GameProto.PVPResponse.Status);
 				while (source.ReadFieldHeader() > 0) {
 					switch (source.FieldNumber) {
 						case 1: {
 							if (obj == null) { var tmp = new global::GameProto.PVPResponse(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
 							var tmp_1_val = source.ReadInt32();
 							switch (tmp_1_val) {
-								case 1: bound_0 = global::GameProto.PVPResponse.Status.Success; break;
-								case 2: bound_0 = global::GameProto.PVPResponse.Status.Fail; break;
+								case 1: status = global::GameProto.PVPResponse.Status.Success; break;
+								case 2: status = global::GameProto.PVPResponse.Status.Fail; break;
 								default: source.ThrowEnumException(typeof(global::GameProto.PVPResponse.Status), tmp_1_val); break;
 							}
-							obj.status = bound_0;
+							obj.status = status;
 							break; }
 						case 2: {
 							if (obj == null) { var tmp = new global::GameProto.PVPResponse(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
