@@ -25,7 +25,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// that are already encoded. For example, card_id = 5 is written as header 0x08 ((1
 			/// &lt;&lt; 3) | 0 for a varint) followed by 0x05, which is two bytes.
 			/// </summary>
-			static void Write(global::GameProto.BattleCard obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.BattleCard)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleCard), ((object)obj).GetType()); }
+			static void Write(global::GameProto.BattleCard obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.BattleCard)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleCard), obj.GetType()); }
 			{ long val = obj.card_id;
 			// A zero card_id is never written, so the reader leaves card_id at the new object's
 			// initial value. A negative id is written as a ten-byte varint, because int64 varints
@@ -174,7 +174,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// still sent as an empty sub-message of two bytes (0x12 0x00), because only its
 			/// components are default-skipped, and it reads back as a non-null Vector3.
 			/// </summary>
-			static void Write(global::GameProto.BattleCreateRandomBuff obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.BattleCreateRandomBuff)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleCreateRandomBuff), ((object)obj).GetType()); }
+			static void Write(global::GameProto.BattleCreateRandomBuff obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.BattleCreateRandomBuff)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleCreateRandomBuff), obj.GetType()); }
 			{ int val = obj.buffNo;
 			// buffNo 0 is not sent, so it is indistinguishable on the wire from a missing buffNo.
 			if (val != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); } }
@@ -222,7 +222,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// are omitted when zero, so a fresh BattleFinish encodes to zero bytes apart from any
 			/// extension data.
 			/// </summary>
-			static void Write(global::GameProto.BattleFinish obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.BattleFinish)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleFinish), ((object)obj).GetType()); }
+			static void Write(global::GameProto.BattleFinish obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.BattleFinish)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleFinish), obj.GetType()); }
 			{ int val = obj.RoomID;
 			if (val != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); } }
 			{ int val = obj.TeamNo;
@@ -262,7 +262,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// the bytes of one can be read as the other without error. The message type is not
 			/// carried in these bytes.
 			/// </summary>
-			static void Write(global::GameProto.BattleTriggerRandomBuff obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.BattleTriggerRandomBuff)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleTriggerRandomBuff), ((object)obj).GetType()); }
+			static void Write(global::GameProto.BattleTriggerRandomBuff obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.BattleTriggerRandomBuff)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleTriggerRandomBuff), obj.GetType()); }
 			{ long val = obj.target_user_id;
 			if (val != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val, dest); } }
 			{ long val = obj.target_card_id;
@@ -301,7 +301,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// order, one length-delimited entry each. A null list and an empty list both produce
 			/// no field 2.
 			/// </summary>
-			static void Write(global::GameProto.BattleUpdate obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.BattleUpdate)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdate), ((object)obj).GetType()); }
+			static void Write(global::GameProto.BattleUpdate obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.BattleUpdate)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdate), obj.GetType()); }
 			{ int val = obj.room_id;
 			if (val != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); } }
 			{ List<global::GameProto.BattleCard> list = obj.cards; if (list != null) { foreach (var item in list) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var tok = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(tok, dest); } } }
@@ -381,7 +381,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// 0x25 ((4 &lt;&lt; 3) | 5 for Fixed32) followed by the four little-endian IEEE bytes
 			/// of 90.0f, five bytes in all.
 			/// </summary>
-			static void Write(global::GameProto.BattleUpdateAttack obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.BattleUpdateAttack)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdateAttack), ((object)obj).GetType()); }
+			static void Write(global::GameProto.BattleUpdateAttack obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.BattleUpdateAttack)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdateAttack), obj.GetType()); }
 			{ long val = obj.target_user_id;
 			if (val != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val, dest); } }
 			{ long val = obj.target_card_id;
@@ -438,7 +438,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// BattleUpdateDamage has two int64 targets, damage and skillid as int32 varints, and
 			/// is_crit as a bool in fields 3 to 5.
 			/// </summary>
-			static void Write(global::GameProto.BattleUpdateDamage obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.BattleUpdateDamage)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdateDamage), ((object)obj).GetType()); }
+			static void Write(global::GameProto.BattleUpdateDamage obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.BattleUpdateDamage)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdateDamage), obj.GetType()); }
 			{ long val = obj.target_user_id;
 			if (val != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val, dest); } }
 			{ long val = obj.target_card_id;
@@ -501,7 +501,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// Fixed32 float). BattleUpdateMove uses the same field numbers and types, so the two
 			/// are byte-for-byte identical on the wire.
 			/// </summary>
-			static void Write(global::GameProto.BattleUpdateIdle obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.BattleUpdateIdle)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdateIdle), ((object)obj).GetType()); }
+			static void Write(global::GameProto.BattleUpdateIdle obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.BattleUpdateIdle)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdateIdle), obj.GetType()); }
 			{ var val = obj.position; if (val != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var tok = ProtoWriter.StartSubItem(val, dest); Write(val, dest); ProtoWriter.EndSubItem(tok, dest); } }
 			{ float val = obj.angley;
 			if (val != default(float)) { ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest); ProtoWriter.WriteSingle(val, dest); } }
@@ -541,7 +541,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// BattleUpdateMove has the same layout as BattleUpdateIdle, and only the expected
 			/// message type tells the two apart.
 			/// </summary>
-			static void Write(global::GameProto.BattleUpdateMove obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.BattleUpdateMove)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdateMove), ((object)obj).GetType()); }
+			static void Write(global::GameProto.BattleUpdateMove obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.BattleUpdateMove)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdateMove), obj.GetType()); }
 			{ var val = obj.position; if (val != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var tok = ProtoWriter.StartSubItem(val, dest); Write(val, dest); ProtoWriter.EndSubItem(tok, dest); } }
 			{ float val = obj.angley;
 			if (val != default(float)) { ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, dest); ProtoWriter.WriteSingle(val, dest); } }
@@ -582,7 +582,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// BattleUpdatePassControl has the two int64 target ids only. When both are zero, the
 			/// encoded message is empty.
 			/// </summary>
-			static void Write(global::GameProto.BattleUpdatePassControl obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.BattleUpdatePassControl)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdatePassControl), ((object)obj).GetType()); }
+			static void Write(global::GameProto.BattleUpdatePassControl obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.BattleUpdatePassControl)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdatePassControl), obj.GetType()); }
 			{ long val = obj.target_user_id;
 			if (val != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val, dest); } }
 			{ long val = obj.target_card_id;
@@ -616,7 +616,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// BattleUpdateRecover has the two int64 targets plus recover as an int32 varint in
 			/// field 3. A zero recover is not sent.
 			/// </summary>
-			static void Write(global::GameProto.BattleUpdateRecover obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.BattleUpdateRecover)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdateRecover), ((object)obj).GetType()); }
+			static void Write(global::GameProto.BattleUpdateRecover obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.BattleUpdateRecover)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdateRecover), obj.GetType()); }
 			{ long val = obj.target_user_id;
 			if (val != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val, dest); } }
 			{ long val = obj.target_card_id;
@@ -658,7 +658,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// position (field 5), plus a float angley (6) and trigger_skill_file as a UTF-8 string
 			/// (7). Both null and "" suppress field 7, so an empty file name is never sent.
 			/// </summary>
-			static void Write(global::GameProto.BattleUpdateSkill obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.BattleUpdateSkill)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdateSkill), ((object)obj).GetType()); }
+			static void Write(global::GameProto.BattleUpdateSkill obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.BattleUpdateSkill)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUpdateSkill), obj.GetType()); }
 			{ long val = obj.target_user_id;
 			if (val != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val, dest); } }
 			{ long val = obj.target_card_id;
@@ -741,7 +741,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// Both are varints, so changing the width of either field keeps the wire compatible
 			/// for values that fit both types.
 			/// </summary>
-			static void Write(global::GameProto.BattleUserLost obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.BattleUserLost)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUserLost), ((object)obj).GetType()); }
+			static void Write(global::GameProto.BattleUserLost obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.BattleUserLost)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.BattleUserLost), obj.GetType()); }
 			{ int val = obj.room_id;
 			if (val != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); } }
 			{ long val = obj.user_id;
@@ -776,7 +776,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// true, relive_skill_id as an int32, and relive_skill_cd as a Fixed32 float in fields
 			/// 1 to 6.
 			/// </summary>
-			static void Write(global::GameProto.CardData obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.CardData)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.CardData), ((object)obj).GetType()); }
+			static void Write(global::GameProto.CardData obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.CardData)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.CardData), obj.GetType()); }
 			{ int val = obj.id;
 			if (val != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); } }
 			{ int val = obj.level;
@@ -844,7 +844,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// LoginRequest has id (int64), userName and sessionid (strings, skipped when null or
 			/// empty), area_id and version (int32) in fields 1 to 5.
 			/// </summary>
-			static void Write(global::GameProto.LoginRequest obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.LoginRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.LoginRequest), ((object)obj).GetType()); }
+			static void Write(global::GameProto.LoginRequest obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.LoginRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.LoginRequest), obj.GetType()); }
 			{ long val = obj.id;
 			if (val != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val, dest); } }
 			{ var val = obj.userName; if ((val != null) && (val != "")) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val, dest); } }
@@ -902,7 +902,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// so a LoginResponse with Success encodes to zero bytes. Fail goes out as 0x08 0x02
 			/// and Error as 0x08 0x03.
 			/// </summary>
-			static void Write(global::GameProto.LoginResponse obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.LoginResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.LoginResponse), ((object)obj).GetType()); }
+			static void Write(global::GameProto.LoginResponse obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.LoginResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.LoginResponse), obj.GetType()); }
 			{ var val = obj.status;
 			// Wire numbers are Success = 1, Fail = 2 and Error = 3, whatever the C# underlying
 			// values are. Any other value throws before anything is written.
@@ -943,7 +943,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// RoomID, TeamNo and LostConnection. A null EnemyTeam is omitted, and it stays null on
 			/// read unless the instance passed in already has one.
 			/// </summary>
-			static void Write(global::GameProto.MatchResponse obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.MatchResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.MatchResponse), ((object)obj).GetType()); }
+			static void Write(global::GameProto.MatchResponse obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.MatchResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.MatchResponse), obj.GetType()); }
 			{ var val = obj.EnemyTeam; if (val != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var tok = ProtoWriter.StartSubItem(val, dest); Write(val, dest); ProtoWriter.EndSubItem(tok, dest); } }
 			{ int val = obj.RoomID;
 			if (val != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); } }
@@ -999,7 +999,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// CardID and Score in fields 1 to 9. All nine are default-skipped, so a member with
 			/// every value zero or empty encodes to nothing.
 			/// </summary>
-			static void Write(global::GameProto.Member obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.Member)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.Member), ((object)obj).GetType()); }
+			static void Write(global::GameProto.Member obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.Member)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.Member), obj.GetType()); }
 			{ bool val = obj.IsFriend;
 			if (val != default(bool)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteBoolean(val, dest); } }
 			{ int val = obj.AreaID;
@@ -1086,7 +1086,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// A Pair with both empty is written as a zero-length entry inside BattleCard.pair, and
 			/// it still counts as one list entry on read.
 			/// </summary>
-			static void Write(global::GameProto.Pair obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.Pair)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.Pair), ((object)obj).GetType()); }
+			static void Write(global::GameProto.Pair obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.Pair)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.Pair), obj.GetType()); }
 			{ var val = obj.key; if ((val != null) && (val != "")) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(val, dest); } }
 			{ var val = obj.data; if ((val != null) && (val != "")) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val, dest); } }
 			ProtoWriter.AppendExtensionData(obj, dest); }
@@ -1121,7 +1121,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// <summary>
 			/// PVPReadyRequest carries only room_id. A room_id of 0 produces an empty message.
 			/// </summary>
-			static void Write(global::GameProto.PVPReadyRequest obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.PVPReadyRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.PVPReadyRequest), ((object)obj).GetType()); }
+			static void Write(global::GameProto.PVPReadyRequest obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.PVPReadyRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.PVPReadyRequest), obj.GetType()); }
 			{ int val = obj.room_id;
 			if (val != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); } }
 			ProtoWriter.AppendExtensionData(obj, dest); }
@@ -1148,7 +1148,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// PVPReadyResponse has a status enum (Success = 1 and Fail = 2 on the wire, with
 			/// Success never sent), timeStamp and packet_index.
 			/// </summary>
-			static void Write(global::GameProto.PVPReadyResponse obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.PVPReadyResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.PVPReadyResponse), ((object)obj).GetType()); }
+			static void Write(global::GameProto.PVPReadyResponse obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.PVPReadyResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.PVPReadyResponse), obj.GetType()); }
 			{ var val = obj.status;
 			// Only Fail is ever written, as 0x08 0x02. A Success response with zero timestamp and
 			// index is an empty message.
@@ -1200,7 +1200,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// <summary>
 			/// PVPRequest's fields start at number 2, and field 1 is not written by this type.
 			/// </summary>
-			static void Write(global::GameProto.PVPRequest obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.PVPRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.PVPRequest), ((object)obj).GetType()); }
+			static void Write(global::GameProto.PVPRequest obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.PVPRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.PVPRequest), obj.GetType()); }
 			{ int val = obj.level;
 			if (val != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); } }
 			{ int val = obj.pvpscore;
@@ -1239,7 +1239,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// pvp_enemy_id (int64), room_id, group_id and randseed. A randseed of 0 is not sent,
 			/// so on read a zero seed is the same as an absent seed.
 			/// </summary>
-			static void Write(global::GameProto.PVPResponse obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.PVPResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.PVPResponse), ((object)obj).GetType()); }
+			static void Write(global::GameProto.PVPResponse obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.PVPResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.PVPResponse), obj.GetType()); }
 			{ var val = obj.status;
 			if (val != global::GameProto.PVPResponse.Status.Success) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); switch (val) { case global::GameProto.PVPResponse.Status.Success : ProtoWriter.WriteInt32(1, dest) ; break; case global::GameProto.PVPResponse.Status.Fail : ProtoWriter.WriteInt32(2, dest) ; break; default: ProtoWriter.ThrowEnumException(dest, val); break; }} }
 			{ long val = obj.pvp_enemy_id;
@@ -1305,7 +1305,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// and 8), a repeated CardData list (7) and a session string (9). The byte lists write
 			/// one length-delimited entry per array, in list order.
 			/// </summary>
-			static void Write(global::GameProto.PVPSyncData obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.PVPSyncData)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.PVPSyncData), ((object)obj).GetType()); }
+			static void Write(global::GameProto.PVPSyncData obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.PVPSyncData)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.PVPSyncData), obj.GetType()); }
 			{ long val = obj.user_id;
 			if (val != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val, dest); } }
 			{ int val = obj.user_area;
@@ -1418,7 +1418,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// Every field number here is at most 15, so each header fits in one byte. For example,
 			/// TeamType in field 12 has header 0x60.
 			/// </summary>
-			static void Write(global::GameProto.Team obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.Team)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.Team), ((object)obj).GetType()); }
+			static void Write(global::GameProto.Team obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.Team)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.Team), obj.GetType()); }
 			{ long val = obj.ID;
 			if (val != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val, dest); } }
 			{ int val = obj.BattleType;
@@ -1535,7 +1535,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// TeamBattleFinish has RoomID, TeamNo and a repeated list of TeamBattleResult
 			/// sub-messages in field 3, one per entry in list order.
 			/// </summary>
-			static void Write(global::GameProto.TeamBattleFinish obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.TeamBattleFinish)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamBattleFinish), ((object)obj).GetType()); }
+			static void Write(global::GameProto.TeamBattleFinish obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.TeamBattleFinish)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamBattleFinish), obj.GetType()); }
 			{ int val = obj.RoomID;
 			if (val != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); } }
 			{ int val = obj.TeamNo;
@@ -1588,7 +1588,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// TeamBattleNotification has SenderName, TargetUserName and Message as strings, and
 			/// TargetCardID and TeamNo as int32. Empty strings are not sent.
 			/// </summary>
-			static void Write(global::GameProto.TeamBattleNotification obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.TeamBattleNotification)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamBattleNotification), ((object)obj).GetType()); }
+			static void Write(global::GameProto.TeamBattleNotification obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.TeamBattleNotification)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamBattleNotification), obj.GetType()); }
 			{ var val = obj.SenderName; if ((val != null) && (val != "")) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(val, dest); } }
 			{ var val = obj.TargetUserName; if ((val != null) && (val != "")) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(val, dest); } }
 			{ int val = obj.TargetCardID;
@@ -1640,7 +1640,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// TeamBattleResult has UserID (int64), CardID, KillNum, IsMVP (bool, sent only when
 			/// true), Score and TotalDamage in fields 1 to 6.
 			/// </summary>
-			static void Write(global::GameProto.TeamBattleResult obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.TeamBattleResult)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamBattleResult), ((object)obj).GetType()); }
+			static void Write(global::GameProto.TeamBattleResult obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.TeamBattleResult)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamBattleResult), obj.GetType()); }
 			{ long val = obj.UserID;
 			if (val != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val, dest); } }
 			{ int val = obj.CardID;
@@ -1704,7 +1704,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// and TeamType (6). It numbers its fields differently from Team, for example MinLevel
 			/// is 2 here and 3 in Team, so the two types cannot be read as each other.
 			/// </summary>
-			static void Write(global::GameProto.TeamCreateRequest obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.TeamCreateRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamCreateRequest), ((object)obj).GetType()); }
+			static void Write(global::GameProto.TeamCreateRequest obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.TeamCreateRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamCreateRequest), obj.GetType()); }
 			{ int val = obj.BattleType;
 			if (val != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); } }
 			{ int val = obj.MinLevel;
@@ -1769,7 +1769,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// TeamGetListRequest has no fields of its own, so a fresh instance serializes to zero
 			/// bytes and anything written comes from extension data.
 			/// </summary>
-			static void Write(global::GameProto.TeamGetListRequest obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.TeamGetListRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamGetListRequest), ((object)obj).GetType()); }
+			static void Write(global::GameProto.TeamGetListRequest obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.TeamGetListRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamGetListRequest), obj.GetType()); }
 			ProtoWriter.AppendExtensionData(obj, dest); }
 		
 			/// <summary>
@@ -1793,7 +1793,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// TeamInviteRequest has the invited Member in field 1 and an int32 Position in field
 			/// 2. A Position of 0 is not sent.
 			/// </summary>
-			static void Write(global::GameProto.TeamInviteRequest obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.TeamInviteRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamInviteRequest), ((object)obj).GetType()); }
+			static void Write(global::GameProto.TeamInviteRequest obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.TeamInviteRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamInviteRequest), obj.GetType()); }
 			{ var val = obj.Friend; if (val != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var tok = ProtoWriter.StartSubItem(val, dest); Write(val, dest); ProtoWriter.EndSubItem(tok, dest); } }
 			{ int val = obj.Position;
 			if (val != default(int)) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); } }
@@ -1829,7 +1829,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// <summary>
 			/// TeamJoinRequest has the target TeamID (int64) and the joining Member as Me.
 			/// </summary>
-			static void Write(global::GameProto.TeamJoinRequest obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.TeamJoinRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamJoinRequest), ((object)obj).GetType()); }
+			static void Write(global::GameProto.TeamJoinRequest obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.TeamJoinRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamJoinRequest), obj.GetType()); }
 			{ long val = obj.TeamID;
 			if (val != default(long)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(val, dest); } }
 			{ var val = obj.Me; if (val != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var tok = ProtoWriter.StartSubItem(val, dest); Write(val, dest); ProtoWriter.EndSubItem(tok, dest); } }
@@ -1866,7 +1866,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// TeamQuitRequest has no fields, the same as TeamGetListRequest, so the request itself
 			/// is an empty message.
 			/// </summary>
-			static void Write(global::GameProto.TeamQuitRequest obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.TeamQuitRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamQuitRequest), ((object)obj).GetType()); }
+			static void Write(global::GameProto.TeamQuitRequest obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.TeamQuitRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamQuitRequest), obj.GetType()); }
 			ProtoWriter.AppendExtensionData(obj, dest); }
 		
 			static global::GameProto.TeamQuitRequest Read(global::GameProto.TeamQuitRequest obj, ProtoReader source) {
@@ -1886,7 +1886,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// TeamResponse has ErrorCode (int32) and an optional Team. An ErrorCode of 0 is not
 			/// sent, so a missing field 1 reads as 0 only if the new object starts at 0.
 			/// </summary>
-			static void Write(global::GameProto.TeamResponse obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.TeamResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamResponse), ((object)obj).GetType()); }
+			static void Write(global::GameProto.TeamResponse obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.TeamResponse)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamResponse), obj.GetType()); }
 			{ int val = obj.ErrorCode;
 			if (val != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); } }
 			{ var val = obj.Team; if (val != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); var tok = ProtoWriter.StartSubItem(val, dest); Write(val, dest); ProtoWriter.EndSubItem(tok, dest); } }
@@ -1923,7 +1923,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// TeamStartBattleRequest has TowerLife and the two tower ids, all int32 varints, all
 			/// omitted when zero.
 			/// </summary>
-			static void Write(global::GameProto.TeamStartBattleRequest obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.TeamStartBattleRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamStartBattleRequest), ((object)obj).GetType()); }
+			static void Write(global::GameProto.TeamStartBattleRequest obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.TeamStartBattleRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.TeamStartBattleRequest), obj.GetType()); }
 			{ int val = obj.TowerLife;
 			if (val != default(int)) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); } }
 			{ int val = obj.Team1TowerID;
@@ -1963,7 +1963,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// <summary>
 			/// UpdateMemberRequest wraps a single Member as Me. A null Me gives an empty message.
 			/// </summary>
-			static void Write(global::GameProto.UpdateMemberRequest obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.UpdateMemberRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.UpdateMemberRequest), ((object)obj).GetType()); }
+			static void Write(global::GameProto.UpdateMemberRequest obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.UpdateMemberRequest)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.UpdateMemberRequest), obj.GetType()); }
 			{ var val = obj.Me; if (val != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); var tok = ProtoWriter.StartSubItem(val, dest); Write(val, dest); ProtoWriter.EndSubItem(tok, dest); } }
 			ProtoWriter.AppendExtensionData(obj, dest); }
 		
@@ -1994,7 +1994,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 			/// omitted when zero. For example, (1, 0, 2) encodes to ten bytes: 0x0D plus four bytes
 			/// for x, and 0x1D plus four bytes for z.
 			/// </summary>
-			static void Write(global::GameProto.Vector3 obj, ProtoWriter dest) { if (((object)obj).GetType() != typeof(global::GameProto.Vector3)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.Vector3), ((object)obj).GetType()); }
+			static void Write(global::GameProto.Vector3 obj, ProtoWriter dest) { if (obj.GetType() != typeof(global::GameProto.Vector3)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::GameProto.Vector3), obj.GetType()); }
 			{ float val = obj.x;
 			if (val != default(float)) { ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest); ProtoWriter.WriteSingle(val, dest); } }
 			{ float val = obj.y;
@@ -2105,8 +2105,8 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 		/// A null value is replaced by default(Status) only to satisfy the Read signature, because
 		/// the enum reader ignores that argument.
 		/// </summary>
-		internal static object DeserializeBattleCardStatus(object value, ProtoReader source) { return value == null ? (object)Read(default(global::GameProto.BattleCard.Status), source) : (object)Read((global::GameProto.BattleCard.Status) value, source); }
-		internal static object DeserializeLoginResponseStatus(object value, ProtoReader source) { return value == null ? (object)Read(default(global::GameProto.LoginResponse.Status), source) : (object)Read((global::GameProto.LoginResponse.Status) value, source); }
-		internal static object DeserializePVPReadyResponseStatus(object value, ProtoReader source) { return value == null ? (object)Read(default(global::GameProto.PVPReadyResponse.Status), source) : (object)Read((global::GameProto.PVPReadyResponse.Status) value, source); }
-		internal static object DeserializePVPResponseStatus(object value, ProtoReader source) { return value == null ? (object)Read(default(global::GameProto.PVPResponse.Status), source) : (object)Read((global::GameProto.PVPResponse.Status) value, source); }
+		internal static object DeserializeBattleCardStatus(object value, ProtoReader source) { return value == null ? Read(default(global::GameProto.BattleCard.Status), source) : Read((global::GameProto.BattleCard.Status) value, source); }
+		internal static object DeserializeLoginResponseStatus(object value, ProtoReader source) { return value == null ? Read(default(global::GameProto.LoginResponse.Status), source) : Read((global::GameProto.LoginResponse.Status) value, source); }
+		internal static object DeserializePVPReadyResponseStatus(object value, ProtoReader source) { return value == null ? Read(default(global::GameProto.PVPReadyResponse.Status), source) : Read((global::GameProto.PVPReadyResponse.Status) value, source); }
+		internal static object DeserializePVPResponseStatus(object value, ProtoReader source) { return value == null ? Read(default(global::GameProto.PVPResponse.Status), source) : Read((global::GameProto.PVPResponse.Status) value, source); }
 		}
