@@ -202,10 +202,9 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_2_tok = ProtoReader.StartSubItem(source);
 							var tmp_2_item = Read(tmp_2_val, source);
 							ProtoReader.EndSubItem(tmp_2_tok, source);
-							var tmp_2_tmp = tmp_2_item;
 							// Read never returns null, so this always assigns. For a merged
 							// position it assigns the same instance back.
-							if (tmp_2_tmp != null) obj.buffPosition = tmp_2_tmp;
+							if (tmp_2_item != null) obj.buffPosition = tmp_2_item;
 							break; }
 						default: {
 							if (obj == null) { var tmp = new global::GameProto.BattleCreateRandomBuff(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -416,8 +415,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_3_tok = ProtoReader.StartSubItem(source);
 							var tmp_3_item = Read(tmp_3_val, source);
 							ProtoReader.EndSubItem(tmp_3_tok, source);
-							var tmp_3_tmp = tmp_3_item;
-							if (tmp_3_tmp != null) obj.playerPosition = tmp_3_tmp;
+							if (tmp_3_item != null) obj.playerPosition = tmp_3_item;
 							break; }
 						case 4: {
 							if (obj == null) { var tmp = new global::GameProto.BattleUpdateAttack(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -519,8 +517,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_1_tok = ProtoReader.StartSubItem(source);
 							var tmp_1_item = Read(tmp_1_val, source);
 							ProtoReader.EndSubItem(tmp_1_tok, source);
-							var tmp_1_tmp = tmp_1_item;
-							if (tmp_1_tmp != null) obj.position = tmp_1_tmp;
+							if (tmp_1_item != null) obj.position = tmp_1_item;
 							break; }
 						case 2: {
 							if (obj == null) { var tmp = new global::GameProto.BattleUpdateIdle(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -560,8 +557,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_1_tok = ProtoReader.StartSubItem(source);
 							var tmp_1_item = Read(tmp_1_val, source);
 							ProtoReader.EndSubItem(tmp_1_tok, source);
-							var tmp_1_tmp = tmp_1_item;
-							if (tmp_1_tmp != null) obj.position = tmp_1_tmp;
+							if (tmp_1_item != null) obj.position = tmp_1_item;
 							break; }
 						case 2: {
 							if (obj == null) { var tmp = new global::GameProto.BattleUpdateMove(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -700,8 +696,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_4_tok = ProtoReader.StartSubItem(source);
 							var tmp_4_item = Read(tmp_4_val, source);
 							ProtoReader.EndSubItem(tmp_4_tok, source);
-							var tmp_4_tmp = tmp_4_item;
-							if (tmp_4_tmp != null) obj.skillPos = tmp_4_tmp;
+							if (tmp_4_item != null) obj.skillPos = tmp_4_item;
 							break; }
 						case 5: {
 							if (obj == null) { var tmp = new global::GameProto.BattleUpdateSkill(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -709,8 +704,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_5_tok = ProtoReader.StartSubItem(source);
 							var tmp_5_item = Read(tmp_5_val, source);
 							ProtoReader.EndSubItem(tmp_5_tok, source);
-							var tmp_5_tmp = tmp_5_item;
-							if (tmp_5_tmp != null) obj.position = tmp_5_tmp;
+							if (tmp_5_item != null) obj.position = tmp_5_item;
 							break; }
 						case 6: {
 							if (obj == null) { var tmp = new global::GameProto.BattleUpdateSkill(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -966,8 +960,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_1_tok = ProtoReader.StartSubItem(source);
 							var tmp_1_item = Read(tmp_1_val, source);
 							ProtoReader.EndSubItem(tmp_1_tok, source);
-							var tmp_1_tmp = tmp_1_item;
-							if (tmp_1_tmp != null) obj.EnemyTeam = tmp_1_tmp;
+							if (tmp_1_item != null) obj.EnemyTeam = tmp_1_item;
 							break; }
 						case 2: {
 							if (obj == null) { var tmp = new global::GameProto.MatchResponse(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -1480,8 +1473,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_6_tok = ProtoReader.StartSubItem(source);
 							var tmp_6_item = Read(tmp_6_val, source);
 							ProtoReader.EndSubItem(tmp_6_tok, source);
-							var tmp_6_tmp = tmp_6_item;
-							if (tmp_6_tmp != null) obj.Leader = tmp_6_tmp;
+							if (tmp_6_item != null) obj.Leader = tmp_6_item;
 							break; }
 						case 7: {
 							if (obj == null) { var tmp = new global::GameProto.Team(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -1489,8 +1481,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_7_tok = ProtoReader.StartSubItem(source);
 							var tmp_7_item = Read(tmp_7_val, source);
 							ProtoReader.EndSubItem(tmp_7_tok, source);
-							var tmp_7_tmp = tmp_7_item;
-							if (tmp_7_tmp != null) obj.Member1 = tmp_7_tmp;
+							if (tmp_7_item != null) obj.Member1 = tmp_7_item;
 							break; }
 						case 8: {
 							if (obj == null) { var tmp = new global::GameProto.Team(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -1498,8 +1489,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_8_tok = ProtoReader.StartSubItem(source);
 							var tmp_8_item = Read(tmp_8_val, source);
 							ProtoReader.EndSubItem(tmp_8_tok, source);
-							var tmp_8_tmp = tmp_8_item;
-							if (tmp_8_tmp != null) obj.Member2 = tmp_8_tmp;
+							if (tmp_8_item != null) obj.Member2 = tmp_8_item;
 							break; }
 						case 9: {
 							if (obj == null) { var tmp = new global::GameProto.Team(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -1747,8 +1737,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_5_tok = ProtoReader.StartSubItem(source);
 							var tmp_5_item = Read(tmp_5_val, source);
 							ProtoReader.EndSubItem(tmp_5_tok, source);
-							var tmp_5_tmp = tmp_5_item;
-							if (tmp_5_tmp != null) obj.Me = tmp_5_tmp;
+							if (tmp_5_item != null) obj.Me = tmp_5_item;
 							break; }
 						case 6: {
 							if (obj == null) { var tmp = new global::GameProto.TeamCreateRequest(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -1808,8 +1797,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_1_tok = ProtoReader.StartSubItem(source);
 							var tmp_1_item = Read(tmp_1_val, source);
 							ProtoReader.EndSubItem(tmp_1_tok, source);
-							var tmp_1_tmp = tmp_1_item;
-							if (tmp_1_tmp != null) obj.Friend = tmp_1_tmp;
+							if (tmp_1_item != null) obj.Friend = tmp_1_item;
 							break; }
 						case 2: {
 							if (obj == null) { var tmp = new global::GameProto.TeamInviteRequest(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -1849,8 +1837,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_2_tok = ProtoReader.StartSubItem(source);
 							var tmp_2_item = Read(tmp_2_val, source);
 							ProtoReader.EndSubItem(tmp_2_tok, source);
-							var tmp_2_tmp = tmp_2_item;
-							if (tmp_2_tmp != null) obj.Me = tmp_2_tmp;
+							if (tmp_2_item != null) obj.Me = tmp_2_item;
 							break; }
 						default: {
 							if (obj == null) { var tmp = new global::GameProto.TeamJoinRequest(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -1906,8 +1893,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_2_tok = ProtoReader.StartSubItem(source);
 							var tmp_2_item = Read(tmp_2_val, source);
 							ProtoReader.EndSubItem(tmp_2_tok, source);
-							var tmp_2_tmp = tmp_2_item;
-							if (tmp_2_tmp != null) obj.Team = tmp_2_tmp;
+							if (tmp_2_item != null) obj.Team = tmp_2_item;
 							break; }
 						default: {
 							if (obj == null) { var tmp = new global::GameProto.TeamResponse(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
@@ -1976,8 +1962,7 @@ private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, 
 							var tmp_1_tok = ProtoReader.StartSubItem(source);
 							var tmp_1_item = Read(tmp_1_val, source);
 							ProtoReader.EndSubItem(tmp_1_tok, source);
-							var tmp_1_tmp = tmp_1_item;
-							if (tmp_1_tmp != null) obj.Me = tmp_1_tmp;
+							if (tmp_1_item != null) obj.Me = tmp_1_item;
 							break; }
 						default: {
 							if (obj == null) { var tmp = new global::GameProto.UpdateMemberRequest(); ProtoReader.NoteObject(tmp, source); obj = tmp; }
